@@ -57,29 +57,29 @@ namespace tutoriak_speech {
                 {
                     case "Scale":
                         Say("Scaling Document Completed");
-                        this.save1();
+                        this.saveScale();
                         break;
                     case "Back":
                         Say("Previous Page Displayed");
-                        this.save2();
+                        this.saveBack();
                         break;
                     case "Next":
                         Say("Next Page Displayed");
-                        this.save3();
+                        this.saveNext();
                         break;
                     case "Underline":
                         Say("Underline Initiated");
-                        this.save4();
+                        this.saveUnderline();
                         break;
                     case "Stop" :
                         Say("Underline Stopped");
-                        this.save5();
+                        this.saveStop();
                         break;
                 }
             }
 
         }
-        public void save1(){
+        public void saveScale(){
             try {   
 
  				System.IO.StreamWriter file = new System.IO.StreamWriter("1.txt");
@@ -102,7 +102,7 @@ namespace tutoriak_speech {
 				Console.WriteLine("Executing finally block.");
 			}
         }
-        public void save2(){
+        public void saveBack(){
             try {   
 
  				System.IO.StreamWriter file = new System.IO.StreamWriter("1.txt");
@@ -125,7 +125,7 @@ namespace tutoriak_speech {
 				Console.WriteLine("Executing finally block.");
 			}
         }
-        public void save4(){
+        public void saveUnderline(){
             try {   
 
  				System.IO.StreamWriter file = new System.IO.StreamWriter("1.txt");
@@ -148,7 +148,7 @@ namespace tutoriak_speech {
 				Console.WriteLine("Executing finally block.");
 			}
         }
-        public void save3(){
+        public void saveNext(){
             try {   
 
  				System.IO.StreamWriter file = new System.IO.StreamWriter("1.txt");
@@ -171,7 +171,7 @@ namespace tutoriak_speech {
 				Console.WriteLine("Executing finally block.");
 			}
         }
-        public void save5(){
+        public void saveStop(){
             try {   
 
  				System.IO.StreamWriter file = new System.IO.StreamWriter("1.txt");
