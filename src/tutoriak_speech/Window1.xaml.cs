@@ -42,11 +42,11 @@ namespace tutoriak_speech {
         public void Say(string input)
         {
             // Initialize a new instance of the SpeechSynthesizer
-            SpeechSynthesizer ssynth2 = new SpeechSynthesizer();
+            SpeechSynthesizer synthesizer = new SpeechSynthesizer();
             // Build a Prompt with text to be synthesized
             Prompt prompt = new Prompt(input);
             // Speak the response
-            ssynth2.Speak(prompt);
+            synthesizer.Speak(prompt);
         }
         private void sre_SpeechRecognized(object sender, System.Speech.Recognition.SpeechRecognizedEventArgs e)
         {
